@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TileViewExpressionDark
+{
+    public partial class App : Application
+    {
+    }
+}
